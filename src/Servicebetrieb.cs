@@ -18,9 +18,9 @@ public class Servicebetrieb
     
     public void __Servicebetrieb() {
         // SET and RESET1 share this negated stop signal, so they are never true together, and both
-        // are false while NOTHALT_OK holds.
+        // are true only while REQ_SERVICE holds.
         var _TMP_NOT3_1 = !(NOTHALT_OK);
-        RS_S_1.SET = !(REQ_SERVICE) && _TMP_NOT3_1;
+        RS_S_1.SET = REQ_SERVICE && !(_TMP_NOT3_1);
         RS_S_1.RESET1 = REQ_SERVICE && _TMP_NOT3_1;
         RS_S_1.__RS();
         // Q1 is read only after __RS() in the same cycle.

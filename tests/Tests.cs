@@ -12,13 +12,13 @@ bool Cycle(bool nothaltOk, bool reqService) {
 
 // Cycle: set, hold, reset, hold.
 block.__coldstart();
-Assert.True(Cycle(false, false));
 Assert.True(Cycle(true, true));
+Assert.True(Cycle(true, false));
 Assert.False(Cycle(false, true));
-Assert.False(Cycle(true, false));
+Assert.False(Cycle(false, false));
 
 // Cold start clears a set mode.
-Cycle(false, false);
+Cycle(true, true);
 block.__coldstart();
 Assert.False(block.OUT_Servicebetrieb);
 Assert.False(Cycle(true, false));
